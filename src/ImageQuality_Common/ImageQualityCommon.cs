@@ -1,4 +1,3 @@
-using ImageQuality;
 using ProtocalLibComomon;
 using SI.ControllerMode;
 using SI.ControllerMode.Equipment;
